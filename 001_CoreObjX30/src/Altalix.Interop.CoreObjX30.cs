@@ -117,10 +117,15 @@ namespace CoreObjX30
 		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
+		[DispId(0x68030001)]
+		public virtual extern qoEnumObjectState ObjectState { [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(0x68030000)]
+		public virtual extern int Count { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 
 	[Guid("F6463B17-3097-4062-A7FC-432698B82F9B"), TypeLibType(TypeLibTypeFlags.FHidden), ComImport]
-	public interface dataEventDescriptors___v0 : IEnumerable
+	public interface dataEventDescriptors : IEnumerable
 	{
 		[DispId(0x68030001)]
 		qoEnumObjectState ObjectState { [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get; }

@@ -7,7 +7,7 @@ namespace CoreObjX30 {
 	[Guid("AD4FB568-3863-47B9-8D98-C39391A53E12")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport()]
-	public interface SalesOrders___v0 : System.Collections.IEnumerable {
+	public interface SalesOrders : System.Collections.IEnumerable {
 		[DispId(0x68030008)]
 		bool IncludeDataExtensions {
 			[MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace CoreObjX30 {
     [TypeLibType(16)]
     [Guid("E8C6E907-8634-4124-8110-52C17519D37C")]
     [ComImport()]
-    public interface QBConnection___v0 {
+    public interface QBConnection {
         
         [DispId(1745027112)]
         bool IsRemote {

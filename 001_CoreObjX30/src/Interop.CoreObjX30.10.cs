@@ -201,6 +201,13 @@ namespace CoreObjX30
         [DispId(0x60030000)]
         public virtual extern void FromDom(
             [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap10();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap13();
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -213,6 +220,13 @@ namespace CoreObjX30
         [DispId(0x60030000)]
         public virtual extern void FromDom(
             [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap8();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap11();
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -231,12 +245,29 @@ namespace CoreObjX30
         [DispId(0x68030000)]
         public virtual extern void set_TitleText([In, Out] ref int Index, 
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string p1);
+        [DispId(0x40030000)]
+        public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030000)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030000)] [param: In] set; }
+
+        [DispId(0x40030001)]
+        public virtual extern int DataType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030001)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030001)] [param: In] set; }
+
+        [DispId(0x40030002)]
+        public virtual extern int TitleRow { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030002)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030002)] [param: In] set; }
+
+        [DispId(0x40030003)]
+        public virtual extern string Title { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030003)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030003)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(0x40030004)]
+        public virtual extern qbEnumReportFields Field { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030004)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x40030004)] [param: In] set; }
+
+        [DispId(0x68030001)]
+        public virtual extern short TitleLines { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030001)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030001)] [param: In] set; }
     }
 
     [Guid("C1250EAD-ABB7-4F05-A958-CEA26C3593AC")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
-    public interface rptColumnHeader___v0
+    public interface rptColumnHeader
     {
         [DispId(0x40030000)]
         int ID
@@ -384,6 +415,13 @@ namespace CoreObjX30
         [DispId(0x60030000)]
         public virtual extern void FromDom(
             [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap10();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap13();
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -395,6 +433,25 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030000)]
         public virtual extern void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap8();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap11();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap14();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap17();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap20();
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -407,6 +464,13 @@ namespace CoreObjX30
         [DispId(0x60030000)]
         public virtual extern void FromDom(
             [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap10();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap13();
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -432,5 +496,34 @@ namespace CoreObjX30
         public virtual extern 
         void set_UserData([In, MarshalAs(UnmanagedType.Struct)] 
             ref object UserData);
+        [DispId(1073938432)]
+        public virtual extern qbEnumRptRowType RowType { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1073938432)] get; [DispId(1073938432)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938433)]
+        public virtual extern int RowNumber { [DispId(1073938433)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938433)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938434)]
+        public virtual extern string Text { [DispId(1073938434)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938434)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938435)]
+        public virtual extern string Name { [DispId(1073938435)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938435)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938436)]
+        public virtual extern string RowDataType { [DispId(1073938436)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938436)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938437)]
+        public virtual extern string RowDataValue { [DispId(1073938437)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938437)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1073938438)]
+        public virtual extern int CollectionIndex { [DispId(1073938438)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938438)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1073938439)]
+        public virtual extern short IndentLevel { [DispId(1073938439)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938439)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027072)]
+        public virtual extern rptColumns Columns { [DispId(1745027072)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1073938441)]
+        public virtual extern string FullName { [DispId(1073938441)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1073938441)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

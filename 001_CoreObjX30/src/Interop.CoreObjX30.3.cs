@@ -1,3 +1,7 @@
+using ADODB;
+using MSXML2;
+using System.Collections;
+using System.Runtime.Remoting;
 #pragma warning disable 1591
 
 namespace CoreObjX30
@@ -39,6 +43,9 @@ namespace CoreObjX30
         
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool _qcListObject.Validate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_6();
     }
     
     /// <summary>
@@ -162,5 +169,8 @@ namespace CoreObjX30
         [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern _qcListObject GetByListID([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string sListID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_3();
     }
 }

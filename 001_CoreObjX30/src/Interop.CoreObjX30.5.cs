@@ -89,5 +89,29 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809382)]
         public virtual extern bool Validate();
+        [DispId(0x68030008)]
+        public virtual extern bool IncludeDataExtensions { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030008)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030008)] [param: In] set; }
+
+        [DispId(0x68030006)]
+        public virtual extern qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030006)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [IndexerName("ItemExists")]
+        [DispId(0x68030005)]
+        public virtual extern bool this[[In, Out, MarshalAs(UnmanagedType.Struct)] object vntIndexKey] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030005)] get; }
+
+        [DispId(0x68030003)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030003)] get; }
+
+        [DispId(0x68030002)]
+        public virtual extern bool IncludeLinkedTxns { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030002)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030002)] [param: In] set; }
+
+        [DispId(0x68030001)]
+        public virtual extern int XMLSaveStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030001)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030001)] [param: In] set; }
+
+        [DispId(0x68030000)]
+        public virtual extern int XMLSaveEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030000)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030000)] [param: In] set; }
+
+        [DispId(0x68030029)]
+        public virtual extern bool AutoGenerateSONumbers { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030029)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68030029)] [param: In] set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 namespace CoreObjX30
 {
     using System;
@@ -20,5 +21,8 @@ namespace CoreObjX30
         extern int _qcListObject.FromDom([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool _qcListObject.Validate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        public virtual extern void _VtblGap7_6();
     }
 }

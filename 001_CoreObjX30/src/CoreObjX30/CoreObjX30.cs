@@ -8,7 +8,7 @@ namespace CoreObjX30
     [System.Runtime.InteropServices.GuidAttribute("022504AF-238E-45BB-9B7E-F8FFA7938078")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Name")]
-    public interface Customer___v0
+    public interface Customer
     {
         
         [System.Runtime.CompilerServices.SpecialName()]

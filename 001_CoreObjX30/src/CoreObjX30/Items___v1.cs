@@ -6,7 +6,7 @@ namespace CoreObjX30
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("584D98B8-2339-435E-8CE0-0F223136DBE2"), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface Items___v1 : IEnumerable
+    public interface Items : IEnumerable
     {
         [SpecialName]
         void _VtblGap7_3();

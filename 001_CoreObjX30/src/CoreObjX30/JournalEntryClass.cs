@@ -1,3 +1,4 @@
+using System.Collections;
 namespace CoreObjX30
 {
     using System;
@@ -25,5 +26,10 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FromDom([MarshalAs(UnmanagedType.IDispatch), Out, In] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_3();
+
+        public virtual extern event __JournalEntry_WarningEventHandler Warning;
     }
 }

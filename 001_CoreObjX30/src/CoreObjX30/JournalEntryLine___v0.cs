@@ -5,7 +5,7 @@ namespace CoreObjX30
     using System.Runtime.CompilerServices;
 
     [ComImport, TypeLibType(0x10), Guid("CDCBF082-9B6F-4A1A-8DAC-795414382AF3")]
-    public interface JournalEntryLine___v0
+    public interface JournalEntryLine
     {
         [DispId(0x6803000A)]
         string TxnLineId { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000A)] [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -1,3 +1,4 @@
+using System.Collections;
 namespace CoreObjX30
 {
     using System;
@@ -23,5 +24,22 @@ namespace CoreObjX30
         extern int _qcListObject.FromDom([MarshalAs(UnmanagedType.IDispatch), In, Out] ref object obj);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool _qcListObject.Validate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ReservedSlot1();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ReservedSlot2();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ReservedSlot3();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ReservedSlot4();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ReservedSlot5();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ReservedSlot6();
     }
 }

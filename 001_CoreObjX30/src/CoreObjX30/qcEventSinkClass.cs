@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -12,5 +13,6 @@ namespace CoreObjX30 {
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object Raise([In, Out] ref qoEnumEventTypes EventId, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string EventParam);
+    public virtual extern event __qcEventSink_qoEventEventHandler qoEvent;
   }
 }

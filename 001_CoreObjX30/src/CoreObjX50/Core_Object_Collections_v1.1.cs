@@ -5,7 +5,7 @@ namespace CoreObjX30 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("0495D697-62EE-4096-A7EE-ACDC0AFCA468")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface Customers___v1 : System.Collections.IEnumerable {
+    public interface Customers : System.Collections.IEnumerable {
         
         void ReservedSlot7();
         

@@ -1,3 +1,7 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace CoreObjX30
 {
   [System.Runtime.InteropServices.ComImport]
@@ -113,5 +117,8 @@ namespace CoreObjX30
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     extern bool CoreObjX30._qcListObject.Validate();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [System.Runtime.CompilerServices.SpecialName()]
+    public virtual extern void _VtblGap7_6();
   }
 }

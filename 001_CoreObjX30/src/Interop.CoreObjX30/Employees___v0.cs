@@ -7,7 +7,7 @@ namespace CoreObjX30
     [Guid("39A50CF0-B019-42F3-8AE1-611D6DA2DEBA")]
     [TypeLibType(16)]
     [ComImport]
-    public interface Employees___v0 : System.Collections.IEnumerable
+    public interface Employees : System.Collections.IEnumerable
     {
         [SpecialName]
         void _VtblGap7_3();

@@ -6,7 +6,7 @@ namespace CoreObjX30
     using System.Runtime.InteropServices;
 
     [ComImport, DefaultMember("RefNumber"), Guid("D7CCE7DA-79F0-4F85-80CF-B669FA72928C"), TypeLibType((short) 0x10)]
-    public interface Invoice___v1
+    public interface Invoice
     {
         void ReservedSlot7();
         void ReservedSlot8();

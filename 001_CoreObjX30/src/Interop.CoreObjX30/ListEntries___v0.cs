@@ -3,7 +3,7 @@ namespace CoreObjX30
     [System.Runtime.InteropServices.GuidAttribute("B050A8A4-432B-4446-A5DA-72E40F19C466")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface ListEntries___v0
+    public interface ListEntries
     {
         [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         CoreObjX30.qoEnumListType ListType {

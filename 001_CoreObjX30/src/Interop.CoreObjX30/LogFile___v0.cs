@@ -3,7 +3,7 @@ namespace CoreObjX30
     [System.Runtime.InteropServices.GuidAttribute("040F4449-4336-49E3-B893-2CE28436B8A9")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface LogFile___v0
+    public interface LogFile
     {
         [System.Runtime.InteropServices.DispIdAttribute(1073938433)]
         short MaxKB {

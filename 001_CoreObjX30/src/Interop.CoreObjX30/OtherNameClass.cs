@@ -1,3 +1,8 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace CoreObjX30
 {
     [System.Reflection.DefaultMemberAttribute("Name")]
@@ -37,5 +42,8 @@ namespace CoreObjX30
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool CoreObjX30._qcListObject.Validate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_6();
     }
 }

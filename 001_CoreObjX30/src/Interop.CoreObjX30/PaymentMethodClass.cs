@@ -1,3 +1,8 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 #pragma warning disable CS1591
 
 namespace CoreObjX30
@@ -31,5 +36,8 @@ namespace CoreObjX30
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool _qcListObject.Validate();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_6();
     }
 }

@@ -10,7 +10,7 @@ namespace CoreObjX30
     [GuidAttribute("60C1B124-423B-4A35-AA8B-1457D4B29238")]
     [ComImport()]
     [TypeLibType(((short)(16)))]
-    public interface PurchaseOrder___v0
+    public interface PurchaseOrder
     {
         [SpecialName()]
         void _VtblGap7_3();

@@ -6,7 +6,7 @@ namespace CoreObjX30
     [global::System.Runtime.InteropServices.GuidAttribute("97141545-3aa1-4ccc-a094-bff9d8483990")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(0x0010)))]
-    public interface ReceivePayments___v0 : global::System.Collections.IEnumerable
+    public interface ReceivePayments : global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027079)))]
         bool IncludeDataExtensions { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

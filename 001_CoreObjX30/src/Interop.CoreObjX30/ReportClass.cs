@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System;
 using System.Runtime.InteropServices;
 
@@ -29,5 +30,16 @@ namespace CoreObjX30
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1610809360)))]
         public virtual extern int Refresh2([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sXmlRet);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern void _VtblGap18();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern void _VtblGap21();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern void _VtblGap40();
     }
 }

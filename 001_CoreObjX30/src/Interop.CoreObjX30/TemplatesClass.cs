@@ -1,3 +1,5 @@
+using ADODB;
+using System.Runtime.CompilerServices;
 namespace CoreObjX30 {
     using System;
     using System.Runtime.InteropServices;
@@ -75,5 +77,8 @@ namespace CoreObjX30 {
         #endregion
 
         #endregion
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_3();
     }
 }

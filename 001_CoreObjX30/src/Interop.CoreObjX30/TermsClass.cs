@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
 namespace CoreObjX30 {
     using System;
     using System.Runtime.InteropServices;
@@ -127,5 +129,12 @@ namespace CoreObjX30 {
         
         [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual _qcListObject GetByListID([In(), Out()] [MarshalAs(UnmanagedType.BStr)] ref string sListID) ;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern void _VtblGap7_3();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern void _VtblGap36_3();
     }
 }

@@ -3,7 +3,7 @@ namespace CoreObjX30;
 [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
 [global::System.Runtime.InteropServices.GuidAttribute("C04D2D6A-6BB5-472E-9CD6-18FAD4A0576F")]
 [global::System.Runtime.InteropServices.ComImport]
-public interface Vendors___v0 : System.Collections.IEnumerable
+public interface Vendors : System.Collections.IEnumerable
 {
 	void ReservedSlot7();
 	void ReservedSlot8();

@@ -109,5 +109,65 @@ namespace CoreObjX30
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern _qcListObject GetByListID([In][Out][MarshalAs(UnmanagedType.BStr)] ref string sListID);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public virtual extern void _VtblGap7_3();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public virtual extern void _VtblGap39_3();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public virtual extern void _VtblGap43_3();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot7();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot8();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot9();
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+		public virtual extern bool IncludeDataExtensions { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027083)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027083)] [param: global::System.Runtime.InteropServices.In] set; }
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+		public virtual extern qcErrors Errors { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027076)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+		[global::System.Runtime.CompilerServices.IndexerName("ItemExists")]
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+		public virtual extern bool this[ [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027075)] get; }
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+		public virtual extern int Count { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)] get; }
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+		public virtual extern int XMLSaveStart { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)] [param: global::System.Runtime.InteropServices.In] set; }
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+		public virtual extern int XMLSaveEnd { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)] [param: global::System.Runtime.InteropServices.In] set; }
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot39();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot40();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot41();
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(1745027130)]
+		public virtual extern global::System.Array CustomFieldNames { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027130)] get; }
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot43();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot44();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ReservedSlot45();
 	}
 }

@@ -37,6 +37,11 @@ namespace CoreObjX30
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern rptRow AddWithKey([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string skey);
+		[DispId(1745027073)]
+		public virtual extern int Count { [DispId(1745027073)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(1745027072)]
+		public virtual extern object NewEnum { [DispId(1745027072)] [return: MarshalAs(UnmanagedType.IUnknown)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 	}
 
 	[Guid("C21E5D37-3045-4784-A385-C943747DAD1D")]
@@ -182,7 +187,7 @@ namespace CoreObjX30
 	[Guid("14263369-142C-49AB-9033-BCFF4568C290")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
-	public interface rptRow___v0
+	public interface rptRow
 	{
 		[DispId(1073938432)]
 		qbEnumRptRowType RowType
@@ -331,7 +336,7 @@ namespace CoreObjX30
 	[Guid("BE844984-38FC-4F93-AF1C-277F67E8C7B5")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComImport]
-	public interface rptRows___v0
+	public interface rptRows
 	{
 		[DispId(1610809346)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,3 +1,8 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace CoreObjX30
 {
 	[System.Reflection.DefaultMemberAttribute("Name"), System.Runtime.InteropServices.GuidAttribute("26B1520F-5C8A-4DB1-A8DB-55374E4811A8"), System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.ComImportAttribute()]
@@ -149,5 +154,7 @@ namespace CoreObjX30
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		extern bool _qcListObject.Validate();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap7_6();
 	}
 }

@@ -9,7 +9,7 @@ namespace CoreObjX30
 	[TypeLibType((short)16)]
 	[DefaultMember("RefNumber")]
 	[Guid("8538EFD1-F41B-4671-A49C-0C64DAEF80B8")]
-	public interface Check___v0
+	public interface Check
 	{
 		void ReservedSlot7();
 

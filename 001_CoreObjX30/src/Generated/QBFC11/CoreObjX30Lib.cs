@@ -1,3 +1,5 @@
+using ADODB;
+using MSXML2;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -66,6 +68,8 @@ namespace CoreObjX30
         public extern virtual _qcListObject GetByFullName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sFullName);
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual _qcListObject GetByListID([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sListID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap7_3();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("508252EB-EE7F-4E08-ABA8-7FAC204BABA3"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -89,6 +93,14 @@ namespace CoreObjX30
         public extern virtual int XMLModify([In, Out, MarshalAs(UnmanagedType.Interface)] ref XMLBLDR cxmlbldr);
         [return: MarshalAs(UnmanagedType.Struct)]
         public extern virtual object FromDom([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap16();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap19();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap23_3();
     }
 
     [ComImport, Guid("1421CDE9-AC84-44C1-86E5-5DA42C1236A9"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -126,5 +138,7 @@ namespace CoreObjX30
         public extern virtual int XMLModify([In, Out, MarshalAs(UnmanagedType.Interface)] ref XMLBLDR cxmlbldr);
         [return: MarshalAs(UnmanagedType.Struct)]
         public extern virtual object FromDom([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap21_3();
     }
 }

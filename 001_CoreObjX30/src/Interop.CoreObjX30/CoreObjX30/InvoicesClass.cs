@@ -97,5 +97,29 @@ namespace CoreObjX30
         [DispId(0x60030026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool Validate();
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        public virtual extern bool IncludeDataExtensions { [System.Runtime.InteropServices.DispIdAttribute(1745027080)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027080)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+        public virtual extern qcErrors Errors { [System.Runtime.InteropServices.DispIdAttribute(1745027078)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        [System.Runtime.CompilerServices.IndexerName("ItemExists")]
+        public virtual extern bool this[[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] { [System.Runtime.InteropServices.DispIdAttribute(1745027077)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
+        public virtual extern int Count { [System.Runtime.InteropServices.DispIdAttribute(1745027075)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        public virtual extern bool IncludeLinkedTxns { [System.Runtime.InteropServices.DispIdAttribute(1745027074)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027074)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        public virtual extern int XMLSaveStart { [System.Runtime.InteropServices.DispIdAttribute(1745027073)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027073)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+        public virtual extern int XMLSaveEnd { [System.Runtime.InteropServices.DispIdAttribute(1745027072)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027072)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        public virtual extern bool AutoGenerateInvoiceNumbers { [System.Runtime.InteropServices.DispIdAttribute(1745027113)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027113)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
     }
 }

@@ -11,7 +11,7 @@ namespace CoreObjX30
     [global::System.Runtime.InteropServices.GuidAttribute("500A84B4-8B89-4036-84CE-D45996F9C0A1")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
-    public interface PurchaseOrders___v0 : System.Collections.IEnumerable
+    public interface PurchaseOrders : System.Collections.IEnumerable
     {
         
         /// <summary>

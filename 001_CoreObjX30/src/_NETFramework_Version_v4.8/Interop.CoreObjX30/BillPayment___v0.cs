@@ -5,7 +5,7 @@ namespace CoreObjX30
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("6E081DE6-D350-4217-AD46-7BACDF4AFB5C")]
-    public interface BillPayment___v0
+    public interface BillPayment
     {
         [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
         CoreObjX30.DataExtensions ApplicationFields

@@ -9,7 +9,7 @@ namespace CoreObjX30
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     [Guid("CD6E5FF6-512E-44AF-B6DC-AD1AF141D8A0")]
-    public interface qcItem___v0
+    public interface qcItem
     {
         
         [DispId(1745027091)]

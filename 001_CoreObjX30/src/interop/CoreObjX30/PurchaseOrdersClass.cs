@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace CoreObjX30
 {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -97,5 +99,29 @@ namespace CoreObjX30
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool  Validate();
 
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        public virtual extern bool IncludeDataExtensions { [global::System.Runtime.InteropServices.DispIdAttribute(1745027080)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027080)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+        public virtual extern bool IncludeLinkedTxns { [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        public virtual extern qcErrors Errors { [global::System.Runtime.InteropServices.DispIdAttribute(1745027077)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [global::System.Runtime.CompilerServices.IndexerNameAttribute("ItemExists")]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+        public virtual extern bool this[[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] { [global::System.Runtime.InteropServices.DispIdAttribute(1745027076)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        public virtual extern int Count { [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        public virtual extern int XMLSaveStart { [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+        public virtual extern int XMLSaveEnd { [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        public virtual extern bool AutoGeneratePONumbers { [global::System.Runtime.InteropServices.DispIdAttribute(1745027110)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027110)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
     }
 }

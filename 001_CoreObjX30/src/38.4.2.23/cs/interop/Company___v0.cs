@@ -8,7 +8,7 @@ namespace CoreObjX30
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("CD23AE19-3F81-4C48-A288-45C93CDE05B9")]
-    public interface Company___v0
+    public interface Company
     {
         
         [DispId(1745027141)]

@@ -1,3 +1,4 @@
+using System;
 namespace CoreObjX30 {
     using System.Reflection;
     using System.Runtime.CompilerServices;
@@ -99,6 +100,9 @@ namespace CoreObjX30 {
         extern bool _qcListObject.Validate();
 
         #endregion Methods
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        public virtual extern void _VtblGap7_6();
     }
 
 }

@@ -102,6 +102,38 @@ namespace CoreObjX30
         public virtual extern object ScriptCastObject([In, Out, MarshalAs(UnmanagedType.Struct)] ref object Item);
         [DispId(0x6003000E), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object CastObject([In, Out, MarshalAs(UnmanagedType.Interface)] ref _qcItem Item);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_3();
+
+        [DispId(0x6803000b)]
+        public virtual extern bool IncludeDataExtensions { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000b)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803000b)] [param: In] set; }
+
+        [DispId(0x68030004)]
+        public virtual extern qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030004)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030003)]
+        public virtual extern bool get_ItemExists([In, Out, MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+
+        [DispId(0x68030002)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030002)] get; }
+
+        [DispId(0x68030001)]
+        public virtual extern int XMLSaveStart { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030001)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030001)] [param: In] set; }
+
+        [DispId(0x68030000)]
+        public virtual extern int XMLSaveEnd { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] [param: In] set; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap54_3();
+
+        [DispId(0x6803004e)]
+        public virtual extern Array CustomFieldNames { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6803004e)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap58_3();
     }
 
 }

@@ -3,7 +3,7 @@ namespace CoreObjX30
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("D138AB22-5712-4B45-9787-15E49D89766B")]
-    public interface Invoices___v0 : System.Collections.IEnumerable
+    public interface Invoices : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         bool IncludeDataExtensions { [System.Runtime.InteropServices.DispIdAttribute(1745027080)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027080)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }

@@ -1,3 +1,4 @@
+using System;
 namespace CoreObjX30
 {
     using System.Runtime.CompilerServices;
@@ -21,5 +22,6 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FromDom([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+        public virtual extern event __ReceivePayment_WarningEventHandler Warning;
     }
 }

@@ -1,3 +1,4 @@
+using System;
 namespace CoreObjX30
 {
     using System.Runtime.CompilerServices;
@@ -78,5 +79,26 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030023)]
         public virtual extern bool Validate();
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027079)))]
+        public virtual extern bool IncludeDataExtensions { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027079)))] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027079)))] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027077)))]
+        public virtual extern global::CoreObjX30.qcErrors Errors { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027077)))] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [global::System.Runtime.CompilerServices.IndexerNameAttribute("ItemExists")]
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027076)))]
+        public virtual extern bool this[[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027076)))] get; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027074)))]
+        public virtual extern int Count { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027074)))] get; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027073)))]
+        public virtual extern int XMLSaveStart { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027073)))] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027073)))] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027072)))]
+        public virtual extern int XMLSaveEnd { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027072)))] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1745027072)))] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1073938473)))]
+        public virtual extern bool ExcludeCCRetFields { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1073938473)))] get; [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.DispIdAttribute(unchecked((int)(1073938473)))] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
     }
 }

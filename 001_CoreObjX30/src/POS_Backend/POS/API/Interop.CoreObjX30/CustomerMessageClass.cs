@@ -1,3 +1,8 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace CoreObjX30
 {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
@@ -22,5 +27,8 @@ namespace CoreObjX30
         extern int CoreObjX30._qcListObject.FromDom([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] ref object obj);
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool CoreObjX30._qcListObject.Validate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void _VtblGap7_6();
     }
 }

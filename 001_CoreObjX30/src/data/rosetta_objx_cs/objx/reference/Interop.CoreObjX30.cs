@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Runtime.InteropServices.CustomMarshalers;
 namespace CoreObjX30
 {
     using System.Collections;
@@ -125,5 +127,32 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern _qcListObject GetByListID([MarshalAs(UnmanagedType.BStr), In, Out] ref string sListID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap7_3();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap37_3();
+
+        [DispId(1745027083)]
+        public virtual extern bool IncludeDataExtensions { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027083)] [param: In] set; }
+
+        [DispId(1745027076)]
+        public virtual extern qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027076)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [IndexerName("ItemExists")]
+        [DispId(1745027075)]
+        public virtual extern bool this[[In] [MarshalAs(UnmanagedType.Struct)][Out] object vntIndexKey] { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027075)] get; }
+
+        [DispId(1745027074)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027074)] get; }
+
+        [DispId(1745027073)]
+        public virtual extern int XMLSaveStart { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027073)] [param: In] set; }
+
+        [DispId(1745027072)]
+        public virtual extern int XMLSaveEnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027072)] [param: In] set; }
+
+        [DispId(1745027128)]
+        public virtual extern Array CustomFieldNames { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027128)] get; }
     }
 }
