@@ -7,6 +7,7 @@ namespace CoreObjX30 {
     [TypeLibType(16)]
     [Guid("E8C6E907-8634-4124-8110-52C17519D37C")]
     [ComImport()]
+    [CoClass(typeof(QBConnectionClass))]
     public interface QBConnection {
         
         [DispId(1745027112)]

@@ -95,13 +95,17 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface _qcError
     {
+        [DispId(1745027200)]
+        string Description { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [ComImport]
     [Guid("B540C910-5491-3A8A-5E2E-C18D6514464F")]
     [TypeLibType(4160)]
-    public interface _qcErrors
+    public interface _qcErrors : IEnumerable
     {
+        [DispId(1745027200)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
     [ComImport]

@@ -25,6 +25,23 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface Address : _Address
     {
+        [DispId(1745027200)]
+        string Line1 { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027201)]
+        string Line2 { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027202)]
+        string Line3 { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027203)]
+        string City { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027204)]
+        string State { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027205)]
+        string PostalCode { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     [ComImport]
@@ -232,6 +249,11 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface Employee : _Employee
     {
+        [DispId(1745027200)]
+        string ListID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(1745027201)]
+        string FullName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [ComImport]
@@ -246,6 +268,26 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface Estimate : _Estimate
     {
+        [DispId(1745027200)]
+        string Customer { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027201)]
+        System.DateTime TxnDate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027202)]
+        string RefNumber { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027203)]
+        bool IsToBePrinted { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027204)]
+        txnItemLines ItemLines { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1745027205)]
+        System.DateTime TimeCreated { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027206)]
+        qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -253,6 +295,11 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface Estimates : _Estimates
     {
+        [DispId(1745027200)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027201)]
+        qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -359,6 +406,8 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface ItemService : _ItemService
     {
+        [DispId(1745027200)]
+        qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -438,6 +487,8 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface PaymentMethod : _PaymentMethod
     {
+        [DispId(1745027200)]
+        string FullName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [ComImport]
@@ -509,6 +560,26 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface ReceivePayment : _ReceivePayment
     {
+        [DispId(1745027200)]
+        System.DateTime TxnDate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027201)]
+        string DepositToAccount { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027202)]
+        string ARAccount { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027203)]
+        decimal Total { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
+
+        [DispId(1745027204)]
+        bool IsAutoApply { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027205)]
+        txnAppliedTos AppliedToTxns { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1745027206)]
+        qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -640,6 +711,8 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface TimeTracking : _TimeTracking
     {
+        [DispId(1745027200)]
+        qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -648,6 +721,11 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface TimeTrackings : _TimeTrackings
     {
+        [DispId(1745027200)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027201)]
+        qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -992,6 +1070,8 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface txnAppliedTo : _txnAppliedTo
     {
+        [DispId(1745027200)]
+        decimal Amount { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
     }
 
     [ComImport]
@@ -1037,6 +1117,26 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface txnItemLine : _txnItemLine
     {
+        [DispId(1745027200)]
+        string Item { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027201)]
+        string Description { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027202)]
+        decimal Quantity { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
+
+        [DispId(1745027203)]
+        decimal Cost { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
+
+        [DispId(1745027204)]
+        string SalesTaxCode { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027205)]
+        bool IsGroup { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(1745027206)]
+        txnItemLines GroupLines { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]
@@ -1045,6 +1145,8 @@ namespace CoreObjX30
     [TypeLibType(4160)]
     public interface txnItemLines : _txnItemLines
     {
+        [DispId(1745027200)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
     [ComImport]

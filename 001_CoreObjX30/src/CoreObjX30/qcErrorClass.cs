@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -12,5 +14,7 @@ namespace CoreObjX30 {
     [TypeLibFunc(64)]
     [return: MarshalAs(UnmanagedType.BStr)]
     public virtual extern string CollectionKey();
+    [DispId(1745027200)]
+    public virtual extern string Description { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
   }
 }

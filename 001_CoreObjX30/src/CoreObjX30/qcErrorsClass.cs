@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -37,5 +38,7 @@ namespace CoreObjX30 {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     public virtual extern void Remove([In, Out, MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+    [DispId(1745027200)]
+    public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
   }
 }

@@ -86,6 +86,11 @@ namespace CoreObjX30
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1610809372)]
     public virtual extern bool Validate();
+    [DispId(1745027200)]
+    public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+    [DispId(1745027201)]
+    public virtual extern qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
   }
   
   [System.Runtime.InteropServices.ComImport]

@@ -39,5 +39,7 @@ namespace CoreObjX30
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         public virtual extern void _VtblGap7_6();
+        [DispId(1745027200)]
+        public virtual extern string FullName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

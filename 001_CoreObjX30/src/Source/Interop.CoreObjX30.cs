@@ -110,6 +110,8 @@ namespace CoreObjX30
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern object FromDom([In] [Out] [MarshalAs(UnmanagedType.IDispatch)] ref object obj);
+		[DispId(1745027200)]
+		public virtual extern decimal Amount { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
 	}
 
 	[Guid("64CAEBF8-60D5-4343-8F82-655D6CEC43A4")]

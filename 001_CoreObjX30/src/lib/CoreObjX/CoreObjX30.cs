@@ -20,6 +20,8 @@ namespace CoreObjX30
         public virtual extern void Clear();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030015)]
         public virtual extern void Remove([In, Out, MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+        [DispId(1745027200)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
     [ComImport, ClassInterface((short) 0), Guid("470906C0-ABF9-4DEF-B3EA-A827339CAED2")]

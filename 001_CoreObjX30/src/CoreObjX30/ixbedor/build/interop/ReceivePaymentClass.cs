@@ -23,5 +23,25 @@ namespace CoreObjX30
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FromDom([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
         public virtual extern event __ReceivePayment_WarningEventHandler Warning;
+        [DispId(1745027200)]
+        public virtual extern System.DateTime TxnDate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027201)]
+        public virtual extern string DepositToAccount { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027202)]
+        public virtual extern string ARAccount { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027203)]
+        public virtual extern decimal Total { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Currency)] set; }
+
+        [DispId(1745027204)]
+        public virtual extern bool IsAutoApply { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(1745027205)]
+        public virtual extern txnAppliedTos AppliedToTxns { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1745027206)]
+        public virtual extern qcErrors Errors { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }
