@@ -22,7 +22,10 @@
 // Column types come from SQLite's declared type (int/smallint/tinyint/bigint -> INTN 4/2/1/8, bit -> BITN,
 // decimal(p,s)/numeric -> DECIMALN with scale s, money -> MONEYN, float -> FLTN 8, real -> FLTN 4,
 // date/datetime/smalldatetime -> DATETIMEN, binary/blob -> VARBINARY, else NVARCHAR(4000) or NVARCHAR(MAX)
-// when a value is longer); columns without one (expressions) take the values' storage class.
+// when a value is longer); columns without one (expressions) take the values' storage class (integer -> INTN 4,
+// or 8 when a value needs it; real -> FLTN 8; text or all NULL -> NVARCHAR; blob -> VARBINARY).
+// Not answered: transactions (TM request -> ERROR), RPC with parameters, MARS, TLS. SQLSTANDIN_TRACE=1 logs
+// each incoming packet to stderr.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -432,11 +435,11 @@ static class Program
 							if (skip < 4 || skip > m.Length) skip = 0;
 							Results(w, Execute(Encoding.Unicode.GetString(m, skip, m.Length - skip)));
 							break;
-						case 0x03: // RPC: only sp_reset_connection is answered
+						case 0x03: // RPC (SqlClient sends one for commands with parameters): only sp_reset_connection is answered
 							int at = m.Length >= 4 ? (int)BitConverter.ToUInt32(m, 0) : 0;
 							if (at < 4 || at > m.Length) at = 0;
 							int nameLen = BitConverter.ToUInt16(m, at);
-							string proc = nameLen == 0xFFFF ? "#" + BitConverter.ToUInt16(m, at + 2) : Encoding.Unicode.GetString(m, at + 2, 2 * nameLen);
+							string proc = nameLen == 0xFFFF ? (BitConverter.ToUInt16(m, at + 2) == 10 ? "sp_executesql" : "proc id " + BitConverter.ToUInt16(m, at + 2)) : Encoding.Unicode.GetString(m, at + 2, 2 * nameLen);
 							if (!proc.Equals("sp_reset_connection", StringComparison.OrdinalIgnoreCase))
 							{
 								Error(w, 2812, $"RPC '{proc}' is not supported by the SQL Server stand-in (only plain SQL batches are).");
