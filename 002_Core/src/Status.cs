@@ -589,7 +589,7 @@ namespace ServiceCall.Middleware.QuickBooks
 										drd = DBU.ExecuteReader(strStmt);
 										if (!drd.Read())
 										{
-											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(invoice.RefNumber) + "'," + intCtr + ", '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).Item) + "')";
+											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(invoice.RefNumber) + "'," + j + ", '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).GroupLines.Item(j).Item) + "')";
 											DB.ExecuteNonQuery(strStmt);
 										}
 										drd.Close();
@@ -664,7 +664,7 @@ namespace ServiceCall.Middleware.QuickBooks
 					dr = DB.ExecuteReader(strStmt);
 					if (!dr.Read())
 					{
-						strStmt = "Insert into InvHdr (InvoiceNum) values ('" + RemoveBadChars(estimate.RefNumber) + "')";
+						strStmt = "Insert into InvHdr (InvoiceNum, Estimate) values ('" + RemoveBadChars(estimate.RefNumber) + "', 1)";
 						dr.Close();
 						DB.ExecuteNonQuery(strStmt);
 					}
@@ -717,7 +717,7 @@ namespace ServiceCall.Middleware.QuickBooks
 										drd = DBU.ExecuteReader(strStmt);
 										if (!drd.Read())
 										{
-											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(estimate.RefNumber) + "'," + intCtr + ", '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).Item) + "')";
+											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(estimate.RefNumber) + "'," + j + ", '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).GroupLines.Item(j).Item) + "')";
 											DB.ExecuteNonQuery(strStmt);
 										}
 										drd.Close();
@@ -744,7 +744,7 @@ namespace ServiceCall.Middleware.QuickBooks
 					DB.ExecuteNonQuery(strStmt);
 				}
 
-				DBUp.ExecuteNonQuery("Delete From InvHdr Where Imported = 0 and Estimate = 1 and SyncStatusID is not null");
+				DBUp.ExecuteNonQuery("Delete From InvHdr Where Imported = 0 and Estimate = 1");
 				DBUp.ExecuteNonQuery("Delete From InvDetail Where InvoiceNum Not In (Select InvoiceNum From InvHdr)");
 
 				DB.CloseDatabase();
