@@ -2,8 +2,12 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using ServiceCall.Middleware.QuickBooks;
+
+// The runs share one X display and its keyboard focus: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 // Runs the program as a user would, through the QuickBooks stand-in (stubs/QuickBooks) under the tests' X display,
 // from its own copy of the program's folder, against a SQL Server stand-in that holds the schema and the given rows.
@@ -41,7 +45,7 @@ public sealed class ProgramRun : IDisposable
 		using (var p = Process.Start(psi))
 		{
 			answer?.Invoke();
-			if (!p.WaitForExit(120000))
+			if (!p.WaitForExit(60000))
 			{
 				p.Kill();
 				throw new TimeoutException("the program did not end: " + Log);
@@ -59,19 +63,30 @@ public sealed class ProgramRun : IDisposable
 		return table;
 	}
 
-	// xdotool under the tests' X display: waits for the window with that title, then sends it the keys.
+	// xdotool under the tests' X display (no window manager): waits for the window with that title, focuses it and sends it the keys.
 	public static void Keys(string title, params string[] keys)
 	{
-		Xdotool("search --sync --name \"" + title + "\" windowactivate --sync");
+		var w = Xdotool("search --sync --name \"" + title + "\"").Split('\n')[0];
+		Xdotool("windowfocus --sync " + w);
 		foreach (var k in keys) Xdotool(k.StartsWith("type ") ? k : "key " + k);
 		Thread.Sleep(300);
 	}
 
-	public static void Xdotool(string args)
+	// Clicks the close box that Mono draws at the right of the window's title bar.
+	public static void Close(string title)
 	{
-		using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false }))
+		var w = Xdotool("search --sync --name \"" + title + "\"").Split('\n')[0];
+		var width = int.Parse(Xdotool("getwindowgeometry --shell " + w).Split('\n').First(l => l.StartsWith("WIDTH=")).Substring(6));
+		Xdotool("mousemove --window " + w + " " + (width - 12) + " 8 click 1");
+	}
+
+	private static string Xdotool(string args)
+	{
+		using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
 		{
+			var output = p.StandardOutput.ReadToEnd();
 			p.WaitForExit(60000);
+			return output.Trim();
 		}
 	}
 

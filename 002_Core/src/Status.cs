@@ -510,7 +510,7 @@ namespace ServiceCall.Middleware.QuickBooks
 			SqlvbDatabase DB, DBU;
 			SqlDataReader dr, drd;
 			Invoice invoice;
-			int intCtr;
+			int intCtr, intSort;
 			string strItems = "", strStmt;
 
 			DoStatus(false, "Importing Invoices");
@@ -547,6 +547,7 @@ namespace ServiceCall.Middleware.QuickBooks
 					}
 
 					strItems = "";
+					intSort = 0;
 					for (intCtr = 1; intCtr <= invoice.ItemLines.Count; intCtr += 1)
 					{
 						if (Strings.Len(invoice.ItemLines.Item(intCtr).Item) > 0)
@@ -563,11 +564,12 @@ namespace ServiceCall.Middleware.QuickBooks
 							{
 								if ((!invoice.ItemLines.Item(intCtr).IsGroup))
 								{
-									strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + intCtr;
+									intSort += 1;
+									strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + intSort;
 									drd = DBU.ExecuteReader(strStmt);
 									if (!drd.Read())
 									{
-										strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(invoice.RefNumber) + "'," + intCtr + ", '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).Item) + "')";
+										strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(invoice.RefNumber) + "'," + intSort + ", '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).Item) + "')";
 										DB.ExecuteNonQuery(strStmt);
 									}
 									drd.Close();
@@ -577,7 +579,7 @@ namespace ServiceCall.Middleware.QuickBooks
 									strStmt += ", Qty = '" + invoice.ItemLines.Item(intCtr).Quantity + "'";
 									strStmt += ", Rate = '" + Strings.Format(invoice.ItemLines.Item(intCtr).Cost, "0.00") + "'";
 									strStmt += ", TaxCode = '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).SalesTaxCode) + "'";
-									strStmt += " where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + intCtr;
+									strStmt += " where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + intSort;
 
 									DBU.ExecuteNonQuery(strStmt);
 								}
@@ -585,11 +587,12 @@ namespace ServiceCall.Middleware.QuickBooks
 								{
 									for (int j = 1, loopTo = invoice.ItemLines.Item(intCtr).GroupLines.Count; j <= loopTo; j += 1)
 									{
-										strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + j;
+										intSort += 1;
+										strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + intSort;
 										drd = DBU.ExecuteReader(strStmt);
 										if (!drd.Read())
 										{
-											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(invoice.RefNumber) + "'," + j + ", '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).GroupLines.Item(j).Item) + "')";
+											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(invoice.RefNumber) + "'," + intSort + ", '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).GroupLines.Item(j).Item) + "')";
 											DB.ExecuteNonQuery(strStmt);
 										}
 										drd.Close();
@@ -599,7 +602,7 @@ namespace ServiceCall.Middleware.QuickBooks
 										strStmt += ", Qty = '" + invoice.ItemLines.Item(intCtr).GroupLines.Item(j).Quantity + "'";
 										strStmt += ", Rate = '" + Strings.Format(invoice.ItemLines.Item(intCtr).GroupLines.Item(j).Cost, "0.00") + "'";
 										strStmt += ", TaxCode = '" + RemoveBadChars(invoice.ItemLines.Item(intCtr).GroupLines.Item(j).SalesTaxCode) + "'";
-										strStmt += " where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + j;
+										strStmt += " where InvoiceNum = '" + RemoveBadChars(invoice.RefNumber) + "'" + " and SortNum = " + intSort;
 										DBU.ExecuteNonQuery(strStmt);
 									}
 								}
@@ -639,7 +642,7 @@ namespace ServiceCall.Middleware.QuickBooks
 			SqlvbDatabase DB, DBU;
 			SqlDataReader dr, drd;
 			Estimate estimate;
-			int intCtr;
+			int intCtr, intSort;
 			string strItems;
 			string strStmt;
 
@@ -674,6 +677,7 @@ namespace ServiceCall.Middleware.QuickBooks
 					}
 
 					strItems = "";
+					intSort = 0;
 
 					for (intCtr = 1; intCtr <= estimate.ItemLines.Count; intCtr += 1)
 					{
@@ -691,11 +695,12 @@ namespace ServiceCall.Middleware.QuickBooks
 							{
 								if ((!estimate.ItemLines.Item(intCtr).IsGroup))
 								{
-									strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + intCtr;
+									intSort += 1;
+									strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + intSort;
 									drd = DBU.ExecuteReader(strStmt);
 									if (!drd.Read())
 									{
-										strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(estimate.RefNumber) + "'," + intCtr + ", '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).Item) + "')";
+										strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(estimate.RefNumber) + "'," + intSort + ", '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).Item) + "')";
 										DB.ExecuteNonQuery(strStmt);
 									}
 									drd.Close();
@@ -705,7 +710,7 @@ namespace ServiceCall.Middleware.QuickBooks
 									strStmt += ", Qty = '" + estimate.ItemLines.Item(intCtr).Quantity + "'";
 									strStmt += ", Rate = '" + Strings.Format(estimate.ItemLines.Item(intCtr).Cost, "0.00") + "'";
 									strStmt += ", TaxCode = '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).SalesTaxCode) + "'";
-									strStmt += " where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + intCtr;
+									strStmt += " where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + intSort;
 
 									DBU.ExecuteNonQuery(strStmt);
 								}
@@ -713,11 +718,12 @@ namespace ServiceCall.Middleware.QuickBooks
 								{
 									for (int j = 1, loopTo1 = estimate.ItemLines.Item(intCtr).GroupLines.Count; j <= loopTo1; j += 1)
 									{
-										strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + j;
+										intSort += 1;
+										strStmt = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + intSort;
 										drd = DBU.ExecuteReader(strStmt);
 										if (!drd.Read())
 										{
-											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(estimate.RefNumber) + "'," + j + ", '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).GroupLines.Item(j).Item) + "')";
+											strStmt = "Insert into InvDetail (InvoiceNum, SortNum, Item) values ('" + RemoveBadChars(estimate.RefNumber) + "'," + intSort + ", '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).GroupLines.Item(j).Item) + "')";
 											DB.ExecuteNonQuery(strStmt);
 										}
 										drd.Close();
@@ -727,7 +733,7 @@ namespace ServiceCall.Middleware.QuickBooks
 										strStmt += ", Qty = '" + estimate.ItemLines.Item(intCtr).GroupLines.Item(j).Quantity + "'";
 										strStmt += ", Rate = '" + Strings.Format(estimate.ItemLines.Item(intCtr).GroupLines.Item(j).Cost, "0.00") + "'";
 										strStmt += ", TaxCode = '" + RemoveBadChars(estimate.ItemLines.Item(intCtr).GroupLines.Item(j).SalesTaxCode) + "'";
-										strStmt += " where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + j;
+										strStmt += " where InvoiceNum = '" + RemoveBadChars(estimate.RefNumber) + "'" + " and SortNum = " + intSort;
 										DBU.ExecuteNonQuery(strStmt);
 									}
 								}
