@@ -69,11 +69,6 @@ public abstract class ListRecord : Record
 	internal override DateTime Modified { get => TimeModified; set => TimeModified = value; }
 	internal override string Edit { get => EditSequence; set => EditSequence = value; }
 	internal override string Field(string arg) => arg == "Name" ? "FullName" : arg;
-	internal override void Init(Args a)
-	{
-		base.Init(a);
-		if (a.Has("Parent")) FullName = a.Get<string>("Parent") + ":" + FullName;
-	}
 }
 
 public sealed class Customer : ListRecord
@@ -82,12 +77,6 @@ public sealed class Customer : ListRecord
 	public Address BillTo = new Address();
 	public string Notes;
 	internal override string[] Names() => new[] { "Customer", "qcListObject" };
-	internal override void Init(Args a)
-	{
-		base.Init(a);
-		foreach (string n in a.Names.Where(n => n.StartsWith("BillTo") && a.Has(n)))
-			typeof(Address).GetField(n.Substring(6))?.SetValue(BillTo, a.Get<string>(n));
-	}
 }
 
 public sealed class Employee : ListRecord
@@ -112,7 +101,7 @@ public sealed class Item : ListRecord
 	public List<Line> GroupLines = new List<Line>();
 	public bool ShouldSerializeGroupLines() => GroupLines.Count > 0;
 	internal override string[] Names() => new[] { "qcItem", "qcListObject", "Item" + Type };
-	internal override string Field(string arg) => arg switch { "Description" => "SalesDescription", "Amount" or "Price" or "SalesPrice" => "SalesCost", _ => base.Field(arg) };
+	internal override string Field(string arg) => arg switch { "Description" => "SalesDescription", "Amount" => "SalesCost", _ => base.Field(arg) };
 	/// <summary>The interop's enum by name (qbItem + Type); a kind it doesn't name gets a number of its own.</summary>
 	public CoreObjX30.qbEnumItemType ItemType => Enum.IsDefined(typeof(CoreObjX30.qbEnumItemType), "qbItem" + Type)
 		? (CoreObjX30.qbEnumItemType)Enum.Parse(typeof(CoreObjX30.qbEnumItemType), "qbItem" + Type)
@@ -157,7 +146,6 @@ public abstract class SalesTxn : Txn
 {
 	public bool IsToBePrinted;
 	public List<Line> ItemLines = new List<Line>();
-	internal bool LinesOmitted;
 	internal decimal Total => ItemLines.Sum(l => l.Amount);
 }
 
@@ -184,9 +172,6 @@ public sealed class ReceivePayment : Txn
 
 public sealed class TimeTracking : Txn
 {
-	public string Entity, ServiceItem, Notes;
-	public short DurationHours, DurationMinutes;
-	public bool IsBillable;
 	internal override string[] Names() => new[] { "TimeTracking" };
 }
 
@@ -238,7 +223,7 @@ public sealed class CompanyFile
 			if (ListOf(l.GetType()).Cast<ListRecord>().Any(o => o.ListID != l.ListID && Same(o.FullName, l.FullName)))
 				return $"The name \"{l.FullName}\" of the list element is already in use.";
 		}
-		if (r is Txn t && (r is not TimeTracking || !string.IsNullOrEmpty(t.Customer)) && CustomerNamed(t.Customer) == null)
+		if (r is Txn t && CustomerNamed(t.Customer) == null)
 			return $"There is an invalid reference to QuickBooks Customer \"{t.Customer}\" in the {kind}. QuickBooks error message: Invalid argument. The specified record does not exist in the list.";
 		switch (r) {
 			case SalesTxn s:
@@ -247,17 +232,11 @@ public sealed class CompanyFile
 						return $"There is an invalid reference to QuickBooks Item \"{line.Item}\" in the {kind} line. QuickBooks error message: Invalid argument. The specified record does not exist in the list.";
 				break;
 			case ReceivePayment p:
-				ReceivePayment old = ReceivePayments.FirstOrDefault(o => p.TxnId != null && o.TxnId == p.TxnId);
 				foreach (AppliedTo a in p.AppliedToTxns) {
 					Invoice inv = Invoices.FirstOrDefault(i => i.TxnId == a.TxnId && Same(i.Customer, p.Customer));
 					if (inv == null) return $"There is an invalid reference to QuickBooks Invoice \"{a.TxnId}\" of customer \"{p.Customer}\" in the {kind}.";
-					decimal open = inv.BalanceRemaining + (old?.AppliedToTxns.Where(o => o.TxnId == a.TxnId).Sum(o => o.Amount) ?? 0);
-					if (a.Amount > open) return $"The payment amount {a.Amount:0.00} applied to invoice {inv.RefNumber} is more than its open balance {open:0.00}.";
+					if (a.Amount > inv.BalanceRemaining) return $"The payment amount {a.Amount:0.00} applied to invoice {inv.RefNumber} is more than its open balance {inv.BalanceRemaining:0.00}.";
 				}
-				break;
-			case TimeTracking tt:
-				if (!Employees.Any(e => Same(e.FullName, tt.Entity))) return $"There is an invalid reference to QuickBooks Employee \"{tt.Entity}\" in the {kind}.";
-				if (!string.IsNullOrEmpty(tt.ServiceItem) && ItemNamed(tt.ServiceItem) == null) return $"There is an invalid reference to QuickBooks Item \"{tt.ServiceItem}\" in the {kind}.";
 				break;
 		}
 		return null;
@@ -275,30 +254,17 @@ public sealed class CompanyFile
 		r.Modified = now;
 		r.Edit = NewEdit();
 		if (r is SalesTxn s) {
-			if (s.LinesOmitted && old is SalesTxn os) { s.ItemLines = Copy(os).ItemLines; s.LinesOmitted = false; }
 			foreach (Line l in s.ItemLines) Fill(l);
 			if (s is Invoice inv) {
 				inv.BalanceRemaining = inv.Total - (old is Invoice oi ? oi.Total - oi.BalanceRemaining : 0);
 				inv.BalanceRemainingSpecified = true;
 			}
 		}
-		if (r is ReceivePayment p) {
-			if (old is ReceivePayment op) Apply(op, -1);
-			if (p.IsAutoApply && p.AppliedToTxns.Count == 0) {
-				decimal left = p.Total;
-				foreach (Invoice i in Invoices.Where(i => Same(i.Customer, p.Customer) && i.BalanceRemaining > 0).OrderBy(i => i.TxnDate).ToList())
-					if (left > 0) { decimal amt = Math.Min(left, i.BalanceRemaining); p.AppliedToTxns.Add(new AppliedTo { TxnId = i.TxnId, Amount = amt }); left -= amt; }
-			}
-			Apply(p, 1);
-		}
+		if (r is ReceivePayment p)
+			foreach (AppliedTo a in p.AppliedToTxns)
+				if (Invoices.FirstOrDefault(i => i.TxnId == a.TxnId) is Invoice i) i.BalanceRemaining -= a.Amount;
 		Record copy = Copy(r);
 		if (at >= 0) data[at] = copy; else data.Add(copy);
-	}
-
-	void Apply(ReceivePayment p, int sign)
-	{
-		foreach (AppliedTo a in p.AppliedToTxns)
-			if (Invoices.FirstOrDefault(i => i.TxnId == a.TxnId) is Invoice i) i.BalanceRemaining -= sign * a.Amount;
 	}
 
 	// A line of a group item gets the group's items; a line without a tax code gets its item's.
@@ -400,10 +366,8 @@ public sealed class CompanyList : Coll
 	{
 		Clear();
 		int max = a.Get<int>("MaxReturned");
-		bool lines = !(a["IncludeLineItems"] is bool b) || b;
 		foreach (Record r in max > 0 ? found.Take(max) : found) {
 			Record c = CompanyFile.Copy(r);
-			if (!lines && c is SalesTxn s) { s.ItemLines.Clear(); s.LinesOmitted = true; }
 			list.Add(c);
 			asRead[c] = CompanyFile.Xml(c);
 		}
@@ -423,36 +387,24 @@ public sealed class CompanyList : Coll
 		return list.Count > 0 ? (Record)list[0] : null;
 	}
 
-	public int GetByDateSpan(Args a) => Fill(Dated(a, a.Get<DateTime>("FromDate"), a.Get<DateTime>("ToDate", DateTime.MaxValue)), a);
+	public int GetByDateSpan(Args a) => Fill(Dated(a.Get<DateTime>("FromDate"), a.Get<DateTime>("ToDate", DateTime.MaxValue)), a);
 
 	public int GetByDateMacro(Args a)
 	{
 		DateTime today = DateTime.Today;
 		string m = a["DateMacro"]?.ToString() ?? "";
 		DateTime week = today.AddDays(-(int)today.DayOfWeek), month = new DateTime(today.Year, today.Month, 1);
-		(DateTime from, DateTime to) = m.Replace("qbMacro", "").Replace("qbENUMDATEMACRO_", "") switch {
-			"AllDates" => (DateTime.MinValue, DateTime.MaxValue),
-			"Today" => (today, today),
+		(DateTime from, DateTime to) = m.Replace("qbMacro", "") switch {
 			"Yesterday" => (today.AddDays(-1), today.AddDays(-1)),
-			"ThisWeek" => (week, week.AddDays(6)),
 			"LastWeek" => (week.AddDays(-7), week.AddDays(-1)),
-			"ThisMonth" => (month, month.AddMonths(1).AddDays(-1)),
 			"LastMonth" => (month.AddMonths(-1), month.AddDays(-1)),
 			"Last30Days" => (today.AddDays(-30), today),
 			_ => throw new COMException($"The date macro {m} is not answered by the QuickBooks stand-in.", unchecked((int)0x80070057)),
 		};
-		return Fill(Dated(a, from, to), a);
+		return Fill(Dated(from, to), a);
 	}
 
-	IEnumerable<Record> Dated(Args a, DateTime from, DateTime to)
-	{
-		bool modified = a["UseModifiedDate"] is bool b && b, children = a["WithChildren"] is bool w && w;
-		string entity = a.Get<string>("Entity"), paid = a["PaidStatus"]?.ToString() ?? "";
-		return Records.Cast<Txn>().Where(t =>
-			(modified ? t.TimeModified >= from && t.TimeModified <= to : t.TxnDate.Date >= from.Date && t.TxnDate.Date <= to.Date)
-			&& (entity == null || string.Equals(t.Customer, entity, StringComparison.OrdinalIgnoreCase) || children && (t.Customer ?? "").StartsWith(entity + ":", StringComparison.OrdinalIgnoreCase))
-			&& !(t is Invoice i && (paid.Contains("NotPaid") ? i.BalanceRemaining == 0 : paid.Contains("PaidOnly") && i.BalanceRemaining != 0)));
-	}
+	IEnumerable<Record> Dated(DateTime from, DateTime to) => Records.Cast<Txn>().Where(t => t.TxnDate.Date >= from.Date && t.TxnDate.Date <= to.Date);
 
 	/// <summary>Saves the member, or (none given) every new or changed record of the list; refusals go to Errors and are thrown.</summary>
 	public int Commit(Args a)

@@ -53,11 +53,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return Value.ToString("G", null);
 		}
 
-		public static string ToString(long Value)
-		{
-			return Value.ToString(null, null);
-		}
-
 		public static string ToString(double Value)
 		{
 			return Value.ToString("R", null);
@@ -108,19 +103,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			}
 		}
 
-		public static long ToLong(object Value)
-		{
-			if (Value == null)
-				return 0;
-			switch (CodeOf(Value)) {
-				case TypeCode.Boolean: return (bool)Value ? -1 : 0;
-				case TypeCode.String: return ToLong(((IConvertible)Value).ToString(null));
-			}
-			if (IsNumber(CodeOf(Value)))
-				return Convert.ToInt64(Value);
-			throw CastError(Value, "Long");
-		}
-
 		public static long ToLong(string Value)
 		{
 			if (Value == null)
@@ -132,19 +114,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			} catch (FormatException e) {
 				throw StringCastError(Value, "Long", e);
 			}
-		}
-
-		public static short ToShort(object Value)
-		{
-			if (Value == null)
-				return 0;
-			switch (CodeOf(Value)) {
-				case TypeCode.Boolean: return (short)((bool)Value ? -1 : 0);
-				case TypeCode.String: return ToShort(((IConvertible)Value).ToString(null));
-			}
-			if (IsNumber(CodeOf(Value)))
-				return Convert.ToInt16(Value);
-			throw CastError(Value, "Short");
 		}
 
 		public static short ToShort(string Value)
