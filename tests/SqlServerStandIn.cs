@@ -7,6 +7,7 @@ using System.Linq;
 public sealed class SqlServerStandIn : IDisposable
 {
 	public static readonly string RepoRoot = FindRoot();
+	public static readonly string Configuration = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).Parent.Name;
 	public readonly string Dir = Path.Combine(Path.GetTempPath(), "sc-" + Guid.NewGuid().ToString("N"));
 	public readonly int Port;
 	private readonly Process server;
@@ -17,8 +18,7 @@ public sealed class SqlServerStandIn : IDisposable
 	{
 		Directory.CreateDirectory(Dir);
 		File.WriteAllText(Path.Combine(Dir, "rows.sql"), rowsSql);
-		var config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).Parent.Name;
-		var dll = Path.Combine(RepoRoot, "stubs", "SqlServer", "bin", config, "net10.0", "SqlServerStandIn.dll");
+		var dll = Path.Combine(RepoRoot, "stubs", "SqlServer", "bin", Configuration, "net10.0", "SqlServerStandIn.dll");
 		var psi = new ProcessStartInfo("dotnet", $"\"{dll}\" 0 \"{Path.Combine(Dir, "sc.db")}\" \"{Path.Combine(RepoRoot, "002_Core", "db", "ServiceCall.sql")}\" \"{Path.Combine(Dir, "rows.sql")}\"")
 		{ UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
 		server = Process.Start(psi);
