@@ -47,9 +47,9 @@ public class HistoryAndProcessTests
 		{
 			Assert.Equal(0, run.Run("/process", () => ProgramRun.Keys(NextNumbers, "Return")));
 
-			Assert.Equal(new[] { " 1002||Fixed sink|False", " 502|||True" }, Rows(run.Query("select InvoiceNum, SyncStatusID, Notes, Estimate from InvHdr order by InvoiceNum")));
-			Assert.Equal(new[] { " 1002|Labor", " 502|Pipe" }, Rows(run.Query("select InvoiceNum, Item from InvDetail order by InvoiceNum")));
-			Assert.Equal(" 1002", run.Query("select InvoiceNum from Payment").Rows[0][0]);
+			Assert.Equal(new[] { "1002||Fixed sink|False", "502|||True" }, Rows(run.Query("select InvoiceNum, SyncStatusID, Notes, Estimate from InvHdr order by InvoiceNum")));
+			Assert.Equal(new[] { "1002|Labor", "502|Pipe" }, Rows(run.Query("select InvoiceNum, Item from InvDetail order by InvoiceNum")));
+			Assert.Equal("1002", run.Query("select InvoiceNum from Payment").Rows[0][0]);
 			Assert.Equal("", run.Query("select SyncStatusID from Customer").Rows[0][0].ToString());
 
 			var company = XElement.Load(run.CompanyFile);
@@ -102,7 +102,30 @@ public class HistoryAndProcessTests
 
 			Assert.Contains(" ERROR ", run.Log.Substring(run.Log.IndexOf("Processing invoice for customer Smith, John")));
 			Assert.Contains("ERROR There is an invalid reference to QuickBooks Item \"Widget\"", run.Log);
-			Assert.Equal(new[] { " 502|", "T1|1" }, Rows(run.Query("select InvoiceNum, SyncStatusID from InvHdr order by InvoiceNum")));
+			Assert.Equal(new[] { "502|", "T1|1" }, Rows(run.Query("select InvoiceNum, SyncStatusID from InvHdr order by InvoiceNum")));
+		}
+	}
+
+	[Fact]
+	public void RefusedCustomerLeavesInvoicesToUploadAndEstimatesLeaveOutDeletedLines()
+	{
+		var rows = "INSERT INTO Customer (CustName, SyncStatusID) VALUES ('', 1)\nGO\n"
+			+ "INSERT INTO InvHdr (InvoiceNum, CustName, ServiceDate, Estimate, SyncStatusID) VALUES ('T1', 'Smith, John', '2026-01-05', 0, 1)\nGO\n"
+			+ "INSERT INTO InvDetail (InvoiceNum, SortNum, Item, Description, Qty, Rate) VALUES ('T1', 1, 'Labor', 'Labor', 1, 75)\nGO\n"
+			+ "INSERT INTO InvHdr (InvoiceNum, CustName, ServiceDate, Estimate, SyncStatusID) VALUES ('T2', 'Smith, John', '2026-01-07', 1, 1)\nGO\n"
+			+ "INSERT INTO InvDetail (InvoiceNum, SortNum, Item, Description, Qty, Rate) VALUES ('T2', 1, 'Pipe', 'Pipe', 4, 3.25)\nGO\n"
+			+ "INSERT INTO InvDetail (InvoiceNum, SortNum, Item, Description, Qty, Rate, HHDeleted) VALUES ('T2', 2, 'Labor', 'Labor', 1, 75, 1)\nGO\n";
+		using (var run = new ProgramRun(Recent, rows))
+		{
+			Assert.Equal(0, run.Run("/process", () =>
+			{
+				ProgramRun.Keys(NextNumbers, "Return");
+				ProgramRun.Close("Point of Activity Service Call Errors");
+			}));
+
+			Assert.Equal(new[] { "1002|", "502|" }, Rows(run.Query("select InvoiceNum, SyncStatusID from InvHdr order by InvoiceNum")));
+			var estimate = XElement.Load(run.CompanyFile).Element("Estimates").Elements().Single(e => (string)e.Element("RefNumber") == "502");
+			Assert.Equal(new[] { "Pipe" }, estimate.Element("ItemLines").Elements().Select(l => (string)l.Element("Item")));
 		}
 	}
 

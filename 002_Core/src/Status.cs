@@ -868,7 +868,7 @@ namespace ServiceCall.Middleware.QuickBooks
 
 			Customer cust;
 			string strKeyVal;
-			SqlDataReader dr;
+			SqlDataReader dr = null;
 			string strStmt;
 
 			try
@@ -932,6 +932,11 @@ namespace ServiceCall.Middleware.QuickBooks
 
 				LogState.IsLoggingActive = true;
 				DoStatus(true, ex.Message);
+
+				if (dr != null)
+				{
+					dr.Close();
+				}
 
 				if ((connQB.Company.Customers.Errors.Count > 0))
 				{
@@ -1030,7 +1035,7 @@ namespace ServiceCall.Middleware.QuickBooks
 
 					invoice.Customer = Conversions.ToString(dr["CustName"]);
 					invoice.TxnDate = Conversions.ToDate(dr["ServiceDate"]);
-					invoice.RefNumber = Conversion.Str(lngInvoice);
+					invoice.RefNumber = lngInvoice.ToString();
 					invoice.IsToBePrinted = true;
 
 					sMinutes = 0;
@@ -1258,11 +1263,11 @@ namespace ServiceCall.Middleware.QuickBooks
 
 					estimate.Customer = Conversions.ToString(dr["CustName"]);
 					estimate.TxnDate = Conversions.ToDate(dr["ServiceDate"]);
-					estimate.RefNumber = Conversion.Str(lngEstimate);
+					estimate.RefNumber = lngEstimate.ToString();
 					estimate.IsToBePrinted = true;
 
 					// THIS PORTION PROCESSES THE INVENTORY ITEMS FOR EACH INVOICE.
-					strSQL = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(dr["InvoiceNum"]) + "'";
+					strSQL = "select * from InvDetail where InvoiceNum = '" + RemoveBadChars(dr["InvoiceNum"]) + "'" + " And HHDeleted = 0";
 					SqlDataReader drd = DBU.ExecuteReader(strSQL);
 
 					while (drd.Read())
