@@ -1,9 +1,0 @@
-namespace CoreObjX30
-{
-    using System.Diagnostics.CodeAnalysis;
-
-    #pragma warning disable 108
-
-
-    #pragma warning restore 108
-}
