@@ -25,7 +25,7 @@ public sealed class ProgramRun : IDisposable
 		App = Path.Combine(dir, "app");
 		Directory.CreateDirectory(App);
 		File.WriteAllText(CompanyFile, companyXml);
-		var built = Path.Combine(SqlServerStandIn.RepoRoot, "002_Core", "bin", SqlServerStandIn.Configuration, "net48");
+		var built = Path.Combine(SqlServerStandIn.RepoRoot, "ServiceCall.Middleware.QuickBooks", "bin", SqlServerStandIn.Configuration, "net48");
 		foreach (var f in Directory.GetFiles(built)) File.Copy(f, Path.Combine(App, Path.GetFileName(f)));
 		var config = Path.Combine(App, "ServiceCall.Middleware.QuickBooks.exe.config");
 		File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1,14330", "127.0.0.1," + Sql.Port));

@@ -19,7 +19,7 @@ public sealed class SqlServerStandIn : IDisposable
 		Directory.CreateDirectory(Dir);
 		File.WriteAllText(Path.Combine(Dir, "rows.sql"), rowsSql);
 		var dll = Path.Combine(RepoRoot, "stubs", "SqlServer", "bin", Configuration, "net10.0", "SqlServerStandIn.dll");
-		var psi = new ProcessStartInfo("dotnet", $"\"{dll}\" 0 \"{Path.Combine(Dir, "sc.db")}\" \"{Path.Combine(RepoRoot, "002_Core", "db", "ServiceCall.sql")}\" \"{Path.Combine(Dir, "rows.sql")}\"")
+		var psi = new ProcessStartInfo("dotnet", $"\"{dll}\" 0 \"{Path.Combine(Dir, "sc.db")}\" \"{Path.Combine(RepoRoot, "ServiceCall.Middleware.QuickBooks", "db", "ServiceCall.sql")}\" \"{Path.Combine(Dir, "rows.sql")}\"")
 		{ UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
 		server = Process.Start(psi);
 		var line = server.StandardOutput.ReadLine() ?? throw new InvalidOperationException(server.StandardError.ReadToEnd());
